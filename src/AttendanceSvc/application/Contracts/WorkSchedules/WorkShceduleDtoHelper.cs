@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using ZENVELIX.AttendanceSvc.EventTransferObjects.WorkSchedule;
+using ZENVELIX.AttendanceSvc.WorkSchedules.WorkArrangments;
+using ZENVELIX.AttendanceSvc.WorkSchedules.WorkArrangments.Fixeds;
+using ZENVELIX.AttendanceSvc.WorkSchedules.WorkArrangments.Flexibles;
+using ZENVELIX.AttendanceSvc.WorkSchedules.WorkArrangments.SplitShifts;
+using ZENVELIX.Common.Enums.Attendance;
+using ZENVELIX.Common.Objects.Attendance.WorkSchedules.WorkArrangments;
+using ZENVELIX.Common.Objects.Attendance.WorkSchedules.WorkArrangments.Fixeds;
+
+namespace ZENVELIX.AttendanceSvc.WorkSchedules;
+
+public class WorkShceduleDtoHelper
+{
+
+    public static List<Fixed> CalculateFixedWS(List<CreateUpdateFixedWSDto> fixedDtos)
+    {
+        List<Fixed> fixedDow = new List<Fixed>();
+        foreach (var item in fixedDtos)
+        {
+            Fixed fixeddow = new Fixed(item.Day, item.StartTime, item.EndTime, item.IsFirstDayOff, item.IsSecondDayOff, item.IsThirdDayOff, item.IsFourthDayOff, item.IsFifthDayOff);
+            if (fixeddow.IsAllDayOff)
+            {
+                fixeddow.StartTime = new TimeOnly(00, 00, 00);
+                fixeddow.EndTime = new TimeOnly(00, 00, 00);
+            }
+            fixedDow.Add(fixeddow);
+        }
+        return fixedDow;
+    }
+
+    public static CreateWorkScheduleDto GetCreateUpdateWorkScheduleDto(WorkScheduleEto eto)
+    {
+        return new CreateWorkScheduleDto
+        {
+            WorkScheduleName = eto.WorkScheduleName,
+            ShortCode = "",
+            IsActive = eto.IsActive,
+            StartsFrom = eto.StartsFrom,
+            EndsOn = eto.EndsOn,
+            WeekStartsOn = eto.WeekStartsOn,
+            WorkWeekStartsOn = eto.WorkWeekStartsOn,
+            WorkWeekEndsOn = eto.WorkWeekEndsOn,
+            WorkScheduleType = eto.WorkScheduleType,
+            IsMarginAllowed = eto.IsMarginAllowed,
+            MarginFrom = eto.MarginFrom,
+            MarginTo = eto.MarginTo,
+            WorkArrangement = GetCreateUpdateWorkArrangement(eto.WorkArrangement),
+            
+        };
+    }
+
+    public static CreateUpdateWorkArrangementDto GetCreateUpdateWorkArrangement(WorkArrangementDto dto)
+    {
+        return
+         new CreateUpdateWorkArrangementDto
+         {
+
+             WorkArrangementOption = dto.WorkArrangementOption,
+             Fixed = CalculateFixedWS(dto.Fixed),
+
+         };
+    }
+    private static List<CreateUpdateFixedWSDto> CalculateFixedWS(List<FixedWSDto> fixedDto)
+    {
+        List<CreateUpdateFixedWSDto> fixedDow = new List<CreateUpdateFixedWSDto>();
+        foreach (var item in fixedDto)
+        {
+            CreateUpdateFixedWSDto fixeddow = new CreateUpdateFixedWSDto(item.Day, item.StartTime, item.EndTime, item.IsFirstDayOff, item.IsSecondDayOff, item.IsThirdDayOff, item.IsFourthDayOff, item.IsFifthDayOff);
+            fixedDow.Add(fixeddow);
+        }
+        return fixedDow;
+    }
+
+
+
+}

@@ -1,0 +1,8 @@
+namespace ZENVELIX.AttendanceSvc;
+
+public class AttendanceSvcRemoteServiceConsts
+{
+    public const string RemoteServiceName = "AttendanceSvc";
+
+    public const string ModuleName = "attendanceSvc";
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using ZENVELIX.AttendanceSvc.Shared;
+using ZENVELIX.Common.Objects.Shared;
+namespace ZENVELIX.AttendanceSvc.WorkBreakConfigurations;
+
+public class UpdateWorkBreakConfigurationDto
+{ 
+    public Guid Id { get; set; }
+    public Guid? TenantId { get; protected set; }
+    public Guid CompanyId { get; set; }
+    public Dictionary<string, NameProperty> CompanyName { get; set; }
+    public List<WorkBreakConfigurationListDto> Break { get; set; }
+}

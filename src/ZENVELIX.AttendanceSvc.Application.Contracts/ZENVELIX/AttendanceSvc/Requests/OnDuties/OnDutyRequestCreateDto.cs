@@ -1,0 +1,84 @@
+using ZENVELIX.AttendanceSvc.Common;
+using ZENVELIX.AttendanceSvc.OnDutyConfigurations.Enums;
+using ZENVELIX.Common.Enums.Shared;
+using ZENVELIX.Common.Objects.Shared;
+
+namespace ZENVELIX.AttendanceSvc.Requests.OnDuties;
+
+/// <summary>
+/// On duty request dto for creating an on duty request.
+/// </summary>
+public class OnDutyRequestCreateDto
+{
+    public Guid? TenantId { get; set; }
+
+    /// <summary>
+    /// Flag for determining whether the request is raised by admin for their employee
+    /// </summary>
+    public bool IsRequestRaisedOnBehalf { get; set; }
+
+    /// <summary>
+    /// For determining company
+    /// </summary>
+    public Guid CompanyId { get; set; }
+
+    /// <summary>
+    /// For employee
+    /// </summary>
+    public Guid EmployeeId { get; set; }
+
+    /// <summary>
+    /// For employee placeholder
+    /// </summary>
+    public Guid EmployeePlaceholderId { get; set; }
+
+    /// <summary>
+    /// From Date
+    /// </summary>
+    public DateTime FromDate { get; set; }
+
+    /// <summary>
+    /// To Date
+    /// </summary>
+    public DateTime ToDate { get; set; }
+
+    /// <summary>
+    /// OnDuty Unit
+    /// </summary>
+    public OnDutyUnitEnum Units { get; set; }
+
+    /// <summary>
+    /// Details of days weak-wise requests for the day unit od duty 
+    /// </summary>
+    public List<DayWiseODRequest> DayWiseODRequests { get; set; }
+
+    /// <summary>
+    /// Details of hours weak-wise requests for the hourly unit od duty 
+    /// </summary>
+    public List<HoursWiseODRequest> HoursWiseODRequests { get; set; }
+
+    /// <summary>
+    /// Reason 
+    /// </summary>
+    public string Reason { get; set; }
+
+    public List<Approver> Approvers { get; set; }
+
+    /// <summary>
+    /// For Approver Status Enum
+    /// </summary>
+    public ApprovalStatusEnum ApproverStatus { get; set; }
+
+    /// <summary>
+    /// Approver Remarks
+    /// </summary>
+    public string ApproverRemarks { get; set; }
+
+    public CreatedByEntity CreatedBy { get; set; } = new CreatedByEntity();
+
+    /// <summary>
+    /// Employee Name
+    /// </summary>
+    public Dictionary<string, EmployeeNameProperty> EmployeeName { get; set; }
+        = new Dictionary<string, EmployeeNameProperty>();
+}

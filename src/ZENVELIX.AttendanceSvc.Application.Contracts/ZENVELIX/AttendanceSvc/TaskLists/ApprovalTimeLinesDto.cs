@@ -1,0 +1,16 @@
+using System;
+using Volo.Abp.Application.Dtos;
+using ZENVELIX.AttendanceSvc.Requests;
+using ZENVELIX.AttendanceSvc.TaskLists;
+using ZENVELIX.Common.Enums.Shared;
+
+namespace ZENVELIX.AttendanceSvc.TaskLists;
+public class ApprovalTimeLinesDto:EntityDto<Guid>
+{
+    public int SerialNo { get; set; }
+    public bool Assigned { get; set; }
+    public DateTime AssignedDate { get; set; }
+    public ApprovalStatusEnum ApprovalStatus { get; set; }
+    public Approver Approver { get; set; }
+    public DateTime ActionTakenOn { get; set; }
+}

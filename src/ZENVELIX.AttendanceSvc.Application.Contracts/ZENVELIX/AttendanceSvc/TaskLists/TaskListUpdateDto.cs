@@ -1,0 +1,20 @@
+using System;
+using ZENVELIX.AttendanceSvc.TasksList;
+using ZENVELIX.Common.Enums.Shared;
+using ZENVELIX.Common.Objects.Shared;
+
+namespace ZENVELIX.AttendanceSvc.TaskLists;
+public class TaskListUpdateDto
+{
+    public TaskModuleEnum TaskModule { get; set; }
+    public int TaskType { get; set; }
+    public TaskListSummary TaskListSummary { get; set; }
+    public Guid EmployeeId { get; set; }
+    public Guid EmployeePlaceholderId { get; set; }
+    public string ThumbNailPicture { get; set; }
+    public ReportingTo ReportingTo { get; set; }
+    public PendingAt PendingAt { get; set; }
+    public string FormUrl { get; set; }
+    public ApprovalStatusEnum ApprovalStatus { get; set; }
+    public Guid WorkFlowId { get; set; }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Volo.Abp.Application.Dtos;
+namespace ZENVELIX.AttendanceSvc.WorkSchedules.Assignments;
+
+public class AssignmentDto : EntityDto<Guid>
+{
+    [Required]
+    [DataType(DataType.Date)]
+    public string FromDate { get; set; } = DateTime.Now.ToShortDateString();
+    [Required]
+    [DataType(DataType.Date)]
+    public string ToDate { get; set; } = DateTime.Now.ToShortDateString();
+
+    public List<AssignmentToUnitDto> Units { get; set; }
+    public AssignmentToCompanyDto Company { get; set; }
+
+    public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+    {
+        var results = new List<ValidationResult>();
+
+        DateTime fromDate = DateTime.Parse(FromDate);
+        DateTime toDate = DateTime.Parse(ToDate);
+
+        if (fromDate.Date > toDate.Date)
+        {
+            var validationResult = new ValidationResult("From date must be less than To date");
+
+            results.Add(validationResult);
+        }
+
+        return results;
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using ZENVELIX.Common.Enums.Company;
+
+namespace ZENVELIX.AttendanceSvc.WorkSchedules.Assignments;
+
+public class CreateAssignmentDto : IValidatableObject
+{
+    [Required]
+    [DataType(DataType.Date)]
+    public string FromDate { get; set; } = DateTime.Now.ToShortDateString();
+    [Required]
+    [DataType(DataType.Date)]
+    public string ToDate { get; set; } = DateTime.Now.ToShortDateString();
+    public ScopeEnum Scope { get; set; }
+    public List<AssignmentToUnitDto> Units { get; set; }
+    public AssignmentToCompanyDto Company { get; set; }
+
+    public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+    {
+        var results = new List<ValidationResult>();
+
+        DateTime fromDate = DateTime.Parse(FromDate);
+        DateTime toDate = DateTime.Parse(ToDate);
+
+        if (fromDate.Date > toDate.Date)
+        {
+            var validationResult = new ValidationResult("From date must be less than To date");
+
+            results.Add(validationResult);
+        }
+
+        return results;
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using ZENVELIX.AttendanceSvc.WorkSchedules.Applicables;
+using ZENVELIX.AttendanceSvc.WorkSchedules.Assignments;
+using ZENVELIX.AttendanceSvc.WorkSchedules.WorkArrangments;
+using ZENVELIX.AttendanceSvc.WorkSchedules.WorkWeekends;
+using ZENVELIX.Common.Enums.Shared;
+using ZENVELIX.Common.Objects.Shared;
+using Volo.Abp.Application.Dtos;
+namespace ZENVELIX.AttendanceSvc.WorkSchedules;
+
+public class WorkScheduleDto : EntityDto<Guid>
+{
+    public Guid? TenantId { get; set; }
+    public Guid CompanyId { get; set; }
+    public Dictionary<string, NameProperty> WorkScheduleName { get; set; }
+    public Dictionary<string, NameProperty> CompanyName { get; set; }
+    public WorkScheduleTypeEnum Type { get; set; }
+    public bool IsMarginAllowed { get; set; }
+    public TimeSpan MarginFrom { get; set; }
+    public TimeSpan MarginTo { get; set; }
+    public double AllowanceRate { get; set; }
+    public bool IsActive { get; set; }
+    public WorkScheduleHolidayCalendar HolidayCalendar { get; set; }
+    public WorkWeekendDto WorkWeekend { get; set; }
+    public List<Guid> WorkBreaks { get; set; }
+    public WorkArrangementDto WorkArrangement { get; set; }
+    public ApplicableDto Applicable { get; set; }
+    public List<AssignmentDto> Assignments { get; set; }
+}

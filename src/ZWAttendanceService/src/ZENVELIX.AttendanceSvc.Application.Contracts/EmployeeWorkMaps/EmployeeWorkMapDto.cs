@@ -1,0 +1,20 @@
+using ZENVELIX.Common.Objects.Shared;
+using Volo.Abp.Application.Dtos;
+
+namespace ZENVELIX.AttendanceSvc.EmployeeWorkMaps;
+
+public class EmployeeWorkMapDto : EntityDto<Guid>
+{
+    public Guid CompanyId { get; set; }
+    public Dictionary<string, NameProperty> CompanyName { get; set; }
+    public Guid EmployeeId { get; set; }
+
+    public Dictionary<string, EmployeeNameProperty> EmployeeName { get; set; } = new();
+
+    public string EmployeeCode { get; set; }
+    public Guid EmployeePlaceholderId { get; set; }
+
+    public ICollection<EmployeeWorkMapWorkScheduleDto> WorkSchedules { get; set; } = new List<EmployeeWorkMapWorkScheduleDto>();
+
+    public ICollection<EmployeeWorkMapPermission> Permissions { get; set; }
+}

@@ -1,0 +1,8 @@
+using Volo.Abp.Application.Services;
+
+namespace ZENVELIX.AttendanceSvc.Requests.OnDuties;
+
+public interface IOnDutyRequestAppService : IApplicationService
+{
+    Task<OnDutyRequestDto> CreateAsync(OnDutyRequestCreateDto dto);
+}

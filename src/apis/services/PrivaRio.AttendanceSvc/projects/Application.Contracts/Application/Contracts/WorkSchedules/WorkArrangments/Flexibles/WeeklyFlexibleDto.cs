@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using ZENVELIX.Common.Objects.Attendance.WorkSchedules.WorkArrangments;
+
+namespace ZENVELIX.AttendanceSvc.WorkSchedules.WorkArrangments.Flexibles;
+
+public class WeeklyFlexibleDto
+
+{
+    public TimeSpan TotalDuration { get; set; }
+
+
+    public List<DayOff> Days { get; set; }
+}
