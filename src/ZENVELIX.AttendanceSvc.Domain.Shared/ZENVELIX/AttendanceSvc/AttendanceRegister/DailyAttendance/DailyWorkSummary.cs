@@ -1,0 +1,5 @@
+namespace ZENVELIX.AttendanceSvc.AttendanceRegister.DailyAttendance;
+
+public class DailyWorkSummary
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.AttendanceSvc.AttendanceRegister.DailyAttendance.TimeLogs;
+
+public class TimeLog
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.AttendanceSvc.AttendanceRegister.DailyAttendance.WorkArrangements;
+
+public class DailyWorkArrangement
+{
+}

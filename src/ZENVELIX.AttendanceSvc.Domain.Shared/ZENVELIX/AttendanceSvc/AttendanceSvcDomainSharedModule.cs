@@ -1,0 +1,8 @@
+using Volo.Abp.Modularity;
+
+namespace ZENVELIX.AttendanceSvc;
+
+public class AttendanceSvcDomainSharedModule : AbpModule
+{
+
+}

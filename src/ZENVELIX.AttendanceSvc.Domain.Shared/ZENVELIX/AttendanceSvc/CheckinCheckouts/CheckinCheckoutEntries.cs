@@ -1,0 +1,5 @@
+namespace ZENVELIX.AttendanceSvc.CheckinCheckouts;
+
+public class CheckinCheckoutEntries
+{
+}

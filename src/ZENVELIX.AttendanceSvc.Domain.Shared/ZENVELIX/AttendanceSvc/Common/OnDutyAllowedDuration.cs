@@ -1,0 +1,5 @@
+namespace ZENVELIX.AttendanceSvc.Common;
+
+public class OnDutyAllowedDuration
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.AttendanceSvc.EmployeeWorkMaps;
+
+public class EmployeeWorkMapPermission
+{
+}

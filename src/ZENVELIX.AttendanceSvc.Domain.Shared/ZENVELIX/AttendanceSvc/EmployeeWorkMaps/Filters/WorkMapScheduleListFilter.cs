@@ -1,0 +1,5 @@
+namespace ZENVELIX.AttendanceSvc.EmployeeWorkMaps.Filters;
+
+public class WorkMapScheduleListFilter
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.AttendanceSvc.HolidayCalendars;
+
+public class YearlyHoliday
+{
+}

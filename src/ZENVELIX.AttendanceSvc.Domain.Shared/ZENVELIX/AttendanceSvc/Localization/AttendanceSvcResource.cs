@@ -1,0 +1,5 @@
+namespace ZENVELIX.AttendanceSvc.Localization;
+
+public class AttendanceSvcResource
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.AttendanceSvc.OnDutyConfigurations.Enums;
+
+public enum OnDutyUnitEnum
+{
+}

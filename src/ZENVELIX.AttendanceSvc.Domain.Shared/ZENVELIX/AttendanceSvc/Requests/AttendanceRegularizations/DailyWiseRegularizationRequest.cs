@@ -1,0 +1,5 @@
+namespace ZENVELIX.AttendanceSvc.Requests.AttendanceRegularizations;
+
+public class DailyWiseRegularizationRequest
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.AttendanceSvc.TasksList;
+
+public class PendingAt
+{
+}

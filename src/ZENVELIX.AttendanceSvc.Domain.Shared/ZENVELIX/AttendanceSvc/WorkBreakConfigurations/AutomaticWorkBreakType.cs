@@ -1,0 +1,5 @@
+namespace ZENVELIX.AttendanceSvc.WorkBreakConfigurations;
+
+public class AutomaticWorkBreakType
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.AttendanceSvc.WorkSchedules.Assignments;
+
+public class AssignmentToLocation
+{
+}

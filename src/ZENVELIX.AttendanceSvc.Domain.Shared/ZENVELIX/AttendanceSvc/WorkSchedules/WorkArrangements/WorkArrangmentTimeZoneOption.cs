@@ -1,0 +1,5 @@
+namespace ZENVELIX.AttendanceSvc.WorkSchedules.WorkArrangements;
+
+public class WorkArrangmentTimeZoneOption
+{
+}

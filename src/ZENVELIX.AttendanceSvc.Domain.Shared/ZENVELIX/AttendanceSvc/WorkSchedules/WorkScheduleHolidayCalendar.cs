@@ -1,0 +1,5 @@
+namespace ZENVELIX.AttendanceSvc.WorkSchedules;
+
+public class WorkScheduleHolidayCalendar
+{
+}

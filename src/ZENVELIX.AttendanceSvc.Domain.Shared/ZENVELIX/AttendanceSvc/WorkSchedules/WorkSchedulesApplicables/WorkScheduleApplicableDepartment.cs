@@ -1,0 +1,6 @@
+namespace ZENVELIX.AttendanceSvc.WorkSchedules.WorkSchedulesApplicables;
+
+public class WorkScheduleApplicableDepartment
+{
+    public Guid DepartmentId { get; set; }
+}

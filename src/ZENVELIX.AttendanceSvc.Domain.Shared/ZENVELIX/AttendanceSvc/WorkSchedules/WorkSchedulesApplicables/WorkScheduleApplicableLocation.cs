@@ -1,0 +1,6 @@
+namespace ZENVELIX.AttendanceSvc.WorkSchedules.WorkSchedulesApplicables;
+
+public class WorkScheduleApplicableLocation
+{
+    public Guid LocationId { get; set; }
+}

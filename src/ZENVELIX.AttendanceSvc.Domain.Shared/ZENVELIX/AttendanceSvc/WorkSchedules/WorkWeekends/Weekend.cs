@@ -1,0 +1,5 @@
+namespace ZENVELIX.AttendanceSvc.WorkSchedules.WorkWeekends;
+
+public class Weekend
+{
+}
