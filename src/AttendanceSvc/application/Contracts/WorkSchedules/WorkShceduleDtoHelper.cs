@@ -42,7 +42,7 @@ public class WorkShceduleDtoHelper
             WeekStartsOn = eto.WeekStartsOn,
             WorkWeekStartsOn = eto.WorkWeekStartsOn,
             WorkWeekEndsOn = eto.WorkWeekEndsOn,
-            WorkScheduleType = eto.WorkScheduleType,
+            Type = eto.Type,
             IsMarginAllowed = eto.IsMarginAllowed,
             MarginFrom = eto.MarginFrom,
             MarginTo = eto.MarginTo,

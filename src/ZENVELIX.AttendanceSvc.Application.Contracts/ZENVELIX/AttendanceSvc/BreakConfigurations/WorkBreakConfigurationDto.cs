@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ZENVELIX.AttendanceSvc.Shared;
 using ZENVELIX.Common.Objects.Shared;
 
 namespace ZENVELIX.AttendanceSvc.WorkBreakConfigurations;

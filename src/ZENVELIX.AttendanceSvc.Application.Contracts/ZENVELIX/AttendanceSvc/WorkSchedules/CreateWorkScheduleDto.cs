@@ -13,15 +13,21 @@ public class CreateWorkScheduleDto
     public Guid CompanyId { get; set; }
     public Dictionary<string, NameProperty> WorkScheduleName { get; set; }
     public Dictionary<string, NameProperty> CompanyName { get; set; }
+    public string ShortCode { get; set; }
+    public DateOnly StartsFrom { get; set; }
+    public DateOnly EndsOn { get; set; }
+    public WeekdaysEnum WeekStartsOn { get; set; }
+    public WeekdaysEnum WorkWeekStartsOn { get; set; }
+    public WeekdaysEnum WorkWeekEndsOn { get; set; }
     public WorkScheduleTypeEnum Type { get; set; }
     public bool IsMarginAllowed { get; set; }
-    public TimeSpan MarginFrom { get; set; }
-    public TimeSpan MarginTo { get; set; }
+    public TimeSpan? MarginFrom { get; set; }
+    public TimeSpan? MarginTo { get; set; }
     public double AllowanceRate { get; set; }
     public bool IsActive { get; set; }
     public WorkWeekendDto WorkWeekend { get; set; }
     public List<Guid> WorkBreaks { get; set; }
-    public WorkArrangementDto WorkArrangement { get; set; }
+    public CreateUpdateWorkArrangementDto WorkArrangement { get; set; }
     public ApplicableDto Applicable { get; set; }
     public WorkScheduleHolidayCalendar HolidayCalendar { get; set; }
 }

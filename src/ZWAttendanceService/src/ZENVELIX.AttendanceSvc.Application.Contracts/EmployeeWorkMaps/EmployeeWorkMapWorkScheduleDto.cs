@@ -17,8 +17,8 @@ public class EmployeeWorkMapWorkScheduleDto : EntityDto<Guid>
     public TimeSpan MarginTo { get; set; }
     public bool AllowanceApplicable { get; set; }
     public double AllowanceRate { get; set; }
-    public WorkSchedules.WorkArrangements.WorkArrangement WorkArrangement { get; set; }
-    public WorkSchedules.WorkWeekends.WorkWeekend WorkWeekend { get; set; }
+    public WorkSchedules.WorkArrangments.WorkArrangementDto WorkArrangement { get; set; }
+    public WorkSchedules.WorkWeekends.WorkWeekendDto WorkWeekend { get; set; }
     public ICollection<WorkMapWorkBreak> WorkBreaks { get; set; }
     public Guid HolidayCalendarId { get; set; }
 }

@@ -32,6 +32,11 @@ public class WorkScheduleEto : EntityDto<Guid>
     /// For Company Name
     /// </summary>
     public Dictionary<string, NameProperty> CompanyName { get; set; }
+    public DateOnly StartsFrom { get; set; }
+    public DateOnly EndsOn { get; set; }
+    public WeekdaysEnum WeekStartsOn { get; set; }
+    public WeekdaysEnum WorkWeekStartsOn { get; set; }
+    public WeekdaysEnum WorkWeekEndsOn { get; set; }
 
     /// <summary>
     /// For Work Schedule Type

@@ -4,7 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using Volo.Abp.Application.Dtos;
 namespace ZENVELIX.AttendanceSvc.WorkSchedules.Assignments;
 
-public class AssignmentDto : EntityDto<Guid>
+public class AssignmentDto : EntityDto<Guid>, IValidatableObject
 {
     [Required]
     [DataType(DataType.Date)]

@@ -10,9 +10,9 @@ public class CreateWorkScheduleDtoValidator : AbstractValidator<CreateWorkSchedu
         RuleFor(x => x.StartsFrom).NotEmpty();
         RuleFor(x => x.EndsOn).NotEmpty();
         RuleFor(x => x.EndsOn).NotEmpty();
-        RuleFor(x => x.WeekStartsOn).NotEqual(Common.Enums.Shared.WeekdaysEnum.None);
-        RuleFor(x => x.WorkWeekStartsOn).NotEqual(Common.Enums.Shared.WeekdaysEnum.None);
-        RuleFor(x => x.WorkWeekEndsOn).NotEqual(Common.Enums.Shared.WeekdaysEnum.None);
+        RuleFor(x => x.WeekStartsOn).NotEqual(ZENVELIX.Common.Enums.Shared.WeekdaysEnum.None);
+        RuleFor(x => x.WorkWeekStartsOn).NotEqual(ZENVELIX.Common.Enums.Shared.WeekdaysEnum.None);
+        RuleFor(x => x.WorkWeekEndsOn).NotEqual(ZENVELIX.Common.Enums.Shared.WeekdaysEnum.None);
         RuleFor(x => x.WorkArrangement).NotEmpty();
     }
 }

@@ -1,0 +1,5 @@
+namespace ZENVELIX.AttendanceSvc.AttendanceDataForPayrolls;
+
+public enum AttendanceStatusEnumDto
+{
+}
