@@ -21,11 +21,13 @@ public class DataAnnotationsTests
         { new CreateAssignmentDto { FromDate = "2026-03-02", ToDate = "2026-03-01" }, ["From date must be less than To date"] },
         { new AssignmentDto { FromDate = "2026-03-01", ToDate = "2026-03-02" }, [] },
         { new AssignmentDto { FromDate = "2026-03-02", ToDate = "2026-03-01" }, ["From date must be less than To date"] },
+        { new CreateAssignmentDto { FromDate = "2026-03-01", ToDate = "first of March" }, ["From date and To date must be valid dates"] },
+        { new AssignmentDto { FromDate = "first of March", ToDate = "2026-03-02" }, ["From date and To date must be valid dates"] },
     };
 
     [Theory]
     [MemberData(nameof(Assignments))]
-    public void An_assignment_cannot_start_after_it_ends(object assignment, string[] errors)
+    public void An_assignment_has_valid_dates_and_cannot_start_after_it_ends(object assignment, string[] errors)
     {
         Assert.Equal(errors, Errors(assignment));
     }

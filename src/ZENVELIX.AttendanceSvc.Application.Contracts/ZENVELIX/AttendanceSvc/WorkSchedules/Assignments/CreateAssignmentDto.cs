@@ -21,8 +21,12 @@ public class CreateAssignmentDto : IValidatableObject
     {
         var results = new List<ValidationResult>();
 
-        DateTime fromDate = DateTime.Parse(FromDate);
-        DateTime toDate = DateTime.Parse(ToDate);
+        if (!DateTime.TryParse(FromDate, out DateTime fromDate) || !DateTime.TryParse(ToDate, out DateTime toDate))
+        {
+            results.Add(new ValidationResult("From date and To date must be valid dates"));
+
+            return results;
+        }
 
         if (fromDate.Date > toDate.Date)
         {
