@@ -189,6 +189,10 @@ public class WSValidatorTests
             FlexibleSchedule(WeeklyFlexibleWeek(), flexible => flexible.WeeklyFlexible.Days.RemoveAt(0))
         },
         {
+            "Adding multiple entries for the same day is not allowed, please check for Monday",
+            FlexibleSchedule(WeeklyFlexibleWeek(), flexible => flexible.WeeklyFlexible.Days[2].Day = DayOfWeek.Monday)
+        },
+        {
             "Error: Duration mismatch for session, Duration provided: 04:00:00 and actual duration: 03:00:00 for session: 1",
             SplitShiftSchedule(splitShift => splitShift.ShiftDefinition[1].Sessions[0].StartTime = new TimeOnly(9, 0))
         },

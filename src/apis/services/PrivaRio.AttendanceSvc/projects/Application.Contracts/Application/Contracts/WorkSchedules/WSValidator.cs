@@ -166,6 +166,11 @@ public class WSValidator
                 {
                     throw new BusinessException("The day provided is not valid day of week: " + item.Day);
                 }
+                if (dayOfWeekList.Contains(item.Day))
+                {
+                    throw new BusinessException("Adding multiple entries for the same day is not allowed, please check for " + item.Day);
+                }
+                dayOfWeekList.Add(item.Day);
             }
             if (flexibleWsd.WeeklyFlexible.Days.Count != 7)
             {
