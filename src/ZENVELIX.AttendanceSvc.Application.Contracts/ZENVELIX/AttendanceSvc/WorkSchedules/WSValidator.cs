@@ -91,8 +91,8 @@ public class WSValidator
                 throw new BusinessException("The day provided is not valid day of week: " + item.Day);
             }
 
-            bool AlldayOff = CalculateAllDayOff(item.IsFirstDayOff, item.IsSecondDayOff, item.IsThirdDayOff, item.IsFourthDayOff, item.IsFifthDayOff);
-            if (!AlldayOff)
+            bool allDayOff = CalculateAllDayOff(item.IsFirstDayOff, item.IsSecondDayOff, item.IsThirdDayOff, item.IsFourthDayOff, item.IsFifthDayOff);
+            if (!allDayOff)
             {
                 if (item.StartTime == item.EndTime)
                 {
@@ -102,12 +102,12 @@ public class WSValidator
                 {
                     throw new BusinessException("TimeTo is earlier than TimeFrom for the day : " + item.Day);
                 }
-                TimeSpan CalculateDuration = TimeSpan.FromMinutes((item.EndTime - item.StartTime).TotalMinutes);
-                if (CalculateDuration.TotalSeconds <= 0)
+                TimeSpan duration = TimeSpan.FromMinutes((item.EndTime - item.StartTime).TotalMinutes);
+                if (duration.TotalSeconds <= 0)
                 {
                     throw new BusinessException($"As on {item.Day} all days are not off, hence duration cannot be zero for that day.");
                 }
-                if (CalculateDuration.TotalHours > 12)
+                if (duration.TotalHours > 12)
                 {
                     throw new BusinessException("Duration cannot be greater than 12 hours for day : " + item.Day);
                 }
@@ -127,7 +127,7 @@ public class WSValidator
             }
             foreach (var item in flexibleWsd.DailyFlexible)
             {
-                bool AlldayOff = CalculateAllDayOff(item.IsFirstDayOff, item.IsSecondDayOff, item.IsThirdDayOff, item.IsFourthDayOff, item.IsFifthDayOff);
+                bool allDayOff = CalculateAllDayOff(item.IsFirstDayOff, item.IsSecondDayOff, item.IsThirdDayOff, item.IsFourthDayOff, item.IsFifthDayOff);
                 if (!Enum.IsDefined(typeof(DayOfWeek), item.Day))
                 {
                     throw new BusinessException("The day provided is not valid day of week: " + item.Day);
@@ -137,7 +137,7 @@ public class WSValidator
                     throw new BusinessException("Adding multiple entries for the same day is not allowed, please check for " + item.Day);
                 }
                 dayOfWeekList.Add(item.Day);
-                if (!AlldayOff)
+                if (!allDayOff)
                 {
 
 
@@ -204,8 +204,8 @@ public class WSValidator
             }
 
 
-            bool AlldayOff = CalculateAllDayOff(sd.IsFirstDayOff, sd.IsSecondDayOff, sd.IsThirdDayOff, sd.IsFourthDayOff, sd.IsFifthDayOff);
-            if (!AlldayOff)
+            bool allDayOff = CalculateAllDayOff(sd.IsFirstDayOff, sd.IsSecondDayOff, sd.IsThirdDayOff, sd.IsFourthDayOff, sd.IsFifthDayOff);
+            if (!allDayOff)
             {
                 if (sd.TotalDurations.TotalHours == 0)
                 {
@@ -247,13 +247,7 @@ public class WSValidator
 
     {
 
-        bool AlldayOff = false;
-        if (isFirstDayOff && isSecondDayOff && isThirdDayOff && isFourthDayOff && isFifthDayOff)
-        {
-            AlldayOff = true;
-        }
-        else { AlldayOff = false; }
-        return AlldayOff;
+        return isFirstDayOff && isSecondDayOff && isThirdDayOff && isFourthDayOff && isFifthDayOff;
 
     }
 }
