@@ -16,18 +16,18 @@ public class WorkShceduleDtoHelper
 
     public static List<Fixed> CalculateFixedWS(List<CreateUpdateFixedWSDto> fixedDtos)
     {
-        List<Fixed> fixedDow = new List<Fixed>();
+        List<Fixed> fixedDays = new List<Fixed>();
         foreach (var item in fixedDtos)
         {
-            Fixed fixeddow = new Fixed(item.Day, item.StartTime, item.EndTime, item.IsFirstDayOff, item.IsSecondDayOff, item.IsThirdDayOff, item.IsFourthDayOff, item.IsFifthDayOff);
-            if (fixeddow.IsAllDayOff)
+            Fixed fixedDay = new Fixed(item.Day, item.StartTime, item.EndTime, item.IsFirstDayOff, item.IsSecondDayOff, item.IsThirdDayOff, item.IsFourthDayOff, item.IsFifthDayOff);
+            if (fixedDay.IsAllDayOff)
             {
-                fixeddow.StartTime = new TimeOnly(00, 00, 00);
-                fixeddow.EndTime = new TimeOnly(00, 00, 00);
+                fixedDay.StartTime = new TimeOnly(00, 00, 00);
+                fixedDay.EndTime = new TimeOnly(00, 00, 00);
             }
-            fixedDow.Add(fixeddow);
+            fixedDays.Add(fixedDay);
         }
-        return fixedDow;
+        return fixedDays;
     }
 
     public static CreateWorkScheduleDto GetCreateUpdateWorkScheduleDto(WorkScheduleEto eto)
@@ -64,13 +64,12 @@ public class WorkShceduleDtoHelper
     }
     private static List<CreateUpdateFixedWSDto> CalculateFixedWS(List<FixedWSDto> fixedDto)
     {
-        List<CreateUpdateFixedWSDto> fixedDow = new List<CreateUpdateFixedWSDto>();
+        List<CreateUpdateFixedWSDto> fixedDays = new List<CreateUpdateFixedWSDto>();
         foreach (var item in fixedDto)
         {
-            CreateUpdateFixedWSDto fixeddow = new CreateUpdateFixedWSDto(item.Day, item.StartTime, item.EndTime, item.IsFirstDayOff, item.IsSecondDayOff, item.IsThirdDayOff, item.IsFourthDayOff, item.IsFifthDayOff);
-            fixedDow.Add(fixeddow);
+            fixedDays.Add(new CreateUpdateFixedWSDto(item.Day, item.StartTime, item.EndTime, item.IsFirstDayOff, item.IsSecondDayOff, item.IsThirdDayOff, item.IsFourthDayOff, item.IsFifthDayOff));
         }
-        return fixedDow;
+        return fixedDays;
     }
 
 
