@@ -29,9 +29,7 @@ public class AssignmentDto : EntityDto<Guid>, IValidatableObject
 
         if (fromDate.Date > toDate.Date)
         {
-            var validationResult = new ValidationResult("From date must be less than To date");
-
-            results.Add(validationResult);
+            results.Add(new ValidationResult("From date must be less than To date"));
         }
 
         return results;
