@@ -21,13 +21,13 @@ public class AttendanceSvcPermissionDefinitionProvider : PermissionDefinitionPro
         myPermission.AddChild(AttendanceSvcPermissions.AttendanceRegister.Delete,
             L("Permission:AttendanceRegister.Delete"));
 
-        var workScheduleUpload = myGroup.AddPermission(AttendanceSvcPermissions.EmployeeWorMaps.Default,
+        var employeeWorkMapUpload = myGroup.AddPermission(AttendanceSvcPermissions.EmployeeWorMaps.Default,
             L("Permission:EmployeeWorMaps"));
-        workScheduleUpload.AddChild(AttendanceSvcPermissions.EmployeeWorMaps.Create,
+        employeeWorkMapUpload.AddChild(AttendanceSvcPermissions.EmployeeWorMaps.Create,
             L("Permission:EmployeeWorMaps.Create"));
-        workScheduleUpload.AddChild(AttendanceSvcPermissions.EmployeeWorMaps.Edit,
+        employeeWorkMapUpload.AddChild(AttendanceSvcPermissions.EmployeeWorMaps.Edit,
             L("Permission:EmployeeWorMaps.Edit"));
-        workScheduleUpload.AddChild(AttendanceSvcPermissions.EmployeeWorMaps.Delete,
+        employeeWorkMapUpload.AddChild(AttendanceSvcPermissions.EmployeeWorMaps.Delete,
             L("Permission:EmployeeWorMaps.Delete"));
 
         var holidayCalendarUpload = myGroup.AddPermission(AttendanceSvcPermissions.HolidayCalendars.Default,
